@@ -159,6 +159,7 @@ namespace BlastFurnace
 
             data.D_gorn = D_gorn;
             data.D_furma = D_furma;
+            data.N_furm = N_furm;
             data.E_VertPov = E_VertPov;
             data.L = L;
 
@@ -202,6 +203,7 @@ namespace BlastFurnace
 
             D_gorn = data.D_gorn;
             D_furma = data.D_furma;
+            N_furm = data.N_furm;
             E_VertPov = data.E_VertPov;
             L = data.L;
 
