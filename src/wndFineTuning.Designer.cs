@@ -49,13 +49,13 @@ namespace BlastFurnace
             this.lk_polus.AutoSize = true;
             this.lk_polus.Location = new System.Drawing.Point(12, 15);
             this.lk_polus.Name = "lk_polus";
-            this.lk_polus.Size = new System.Drawing.Size(240, 13);
+            this.lk_polus.Size = new System.Drawing.Size(291, 13);
             this.lk_polus.TabIndex = 0;
-            this.lk_polus.Text = "Предэкспоненциальный множитель k_polus, м/с";
+            this.lk_polus.Text = "Предэкспоненциальный множитель скорости реакций, м/с";
             // 
             // tbk_polus
             // 
-            this.tbk_polus.Location = new System.Drawing.Point(370, 12);
+            this.tbk_polus.Location = new System.Drawing.Point(450, 12);
             this.tbk_polus.Name = "tbk_polus";
             this.tbk_polus.Size = new System.Drawing.Size(100, 20);
             this.tbk_polus.TabIndex = 1;
@@ -65,13 +65,13 @@ namespace BlastFurnace
             this.lT_polus.AutoSize = true;
             this.lT_polus.Location = new System.Drawing.Point(12, 41);
             this.lT_polus.Name = "lT_polus";
-            this.lT_polus.Size = new System.Drawing.Size(162, 13);
+            this.lT_polus.Size = new System.Drawing.Size(117, 13);
             this.lT_polus.TabIndex = 2;
-            this.lT_polus.Text = "Температура полюса T_polus, К";
+            this.lT_polus.Text = "Температура полюса, К";
             // 
             // tbT_polus
             // 
-            this.tbT_polus.Location = new System.Drawing.Point(370, 38);
+            this.tbT_polus.Location = new System.Drawing.Point(450, 38);
             this.tbT_polus.Name = "tbT_polus";
             this.tbT_polus.Size = new System.Drawing.Size(100, 20);
             this.tbT_polus.TabIndex = 3;
@@ -81,13 +81,13 @@ namespace BlastFurnace
             this.lFvol_base.AutoSize = true;
             this.lFvol_base.Location = new System.Drawing.Point(12, 67);
             this.lFvol_base.Name = "lFvol_base";
-            this.lFvol_base.Size = new System.Drawing.Size(341, 13);
+            this.lFvol_base.Size = new System.Drawing.Size(285, 13);
             this.lFvol_base.TabIndex = 4;
-            this.lFvol_base.Text = "Удельная поверхность кокса, постоянная часть Fvol_base, м2/м3";
+            this.lFvol_base.Text = "Удельная поверхность кокса, постоянная часть, м2/м3";
             // 
             // tbFvol_base
             // 
-            this.tbFvol_base.Location = new System.Drawing.Point(370, 64);
+            this.tbFvol_base.Location = new System.Drawing.Point(450, 64);
             this.tbFvol_base.Name = "tbFvol_base";
             this.tbFvol_base.Size = new System.Drawing.Size(100, 20);
             this.tbFvol_base.TabIndex = 5;
@@ -97,13 +97,13 @@ namespace BlastFurnace
             this.lFvol_koeff.AutoSize = true;
             this.lFvol_koeff.Location = new System.Drawing.Point(12, 93);
             this.lFvol_koeff.Name = "lFvol_koeff";
-            this.lFvol_koeff.Size = new System.Drawing.Size(274, 13);
+            this.lFvol_koeff.Size = new System.Drawing.Size(347, 13);
             this.lFvol_koeff.TabIndex = 6;
-            this.lFvol_koeff.Text = "Коэффициент удельной поверхности кокса Fvol_koeff";
+            this.lFvol_koeff.Text = "Коэффициент удельной поверхности кокса (при 1/размер куска), -";
             // 
             // tbFvol_koeff
             // 
-            this.tbFvol_koeff.Location = new System.Drawing.Point(370, 90);
+            this.tbFvol_koeff.Location = new System.Drawing.Point(450, 90);
             this.tbFvol_koeff.Name = "tbFvol_koeff";
             this.tbFvol_koeff.Size = new System.Drawing.Size(100, 20);
             this.tbFvol_koeff.TabIndex = 7;
@@ -113,13 +113,13 @@ namespace BlastFurnace
             this.lE_koks.AutoSize = true;
             this.lE_koks.Location = new System.Drawing.Point(12, 119);
             this.lE_koks.Name = "lE_koks";
-            this.lE_koks.Size = new System.Drawing.Size(263, 13);
+            this.lE_koks.Size = new System.Drawing.Size(224, 13);
             this.lE_koks.TabIndex = 8;
-            this.lE_koks.Text = "Энергия активации горения кокса E_koks, Дж/моль";
+            this.lE_koks.Text = "Энергия активации горения кокса, Дж/моль";
             // 
             // tbE_koks
             // 
-            this.tbE_koks.Location = new System.Drawing.Point(370, 116);
+            this.tbE_koks.Location = new System.Drawing.Point(450, 116);
             this.tbE_koks.Name = "tbE_koks";
             this.tbE_koks.Size = new System.Drawing.Size(100, 20);
             this.tbE_koks.TabIndex = 9;
@@ -129,20 +129,20 @@ namespace BlastFurnace
             this.lE_coal.AutoSize = true;
             this.lE_coal.Location = new System.Drawing.Point(12, 145);
             this.lE_coal.Name = "lE_coal";
-            this.lE_coal.Size = new System.Drawing.Size(308, 13);
+            this.lE_coal.Size = new System.Drawing.Size(268, 13);
             this.lE_coal.TabIndex = 10;
-            this.lE_coal.Text = "Энергия активации горения угольной пыли E_coal, Дж/моль";
+            this.lE_coal.Text = "Энергия активации горения угольной пыли, Дж/моль";
             // 
             // tbE_coal
             // 
-            this.tbE_coal.Location = new System.Drawing.Point(370, 142);
+            this.tbE_coal.Location = new System.Drawing.Point(450, 142);
             this.tbE_coal.Name = "tbE_coal";
             this.tbE_coal.Size = new System.Drawing.Size(100, 20);
             this.tbE_coal.TabIndex = 11;
             // 
             // bOK
             // 
-            this.bOK.Location = new System.Drawing.Point(302, 172);
+            this.bOK.Location = new System.Drawing.Point(382, 172);
             this.bOK.Name = "bOK";
             this.bOK.Size = new System.Drawing.Size(80, 23);
             this.bOK.TabIndex = 12;
@@ -153,7 +153,7 @@ namespace BlastFurnace
             // bCancel
             // 
             this.bCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.bCancel.Location = new System.Drawing.Point(390, 172);
+            this.bCancel.Location = new System.Drawing.Point(470, 172);
             this.bCancel.Name = "bCancel";
             this.bCancel.Size = new System.Drawing.Size(80, 23);
             this.bCancel.TabIndex = 13;
@@ -166,7 +166,7 @@ namespace BlastFurnace
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.CancelButton = this.bCancel;
-            this.ClientSize = new System.Drawing.Size(482, 207);
+            this.ClientSize = new System.Drawing.Size(562, 207);
             this.Controls.Add(this.bCancel);
             this.Controls.Add(this.bOK);
             this.Controls.Add(this.tbE_coal);

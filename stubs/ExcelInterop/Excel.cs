@@ -42,14 +42,14 @@ namespace Microsoft.Office.Interop.Excel
     public class Workbook
     {
         readonly Workbooks owner;
-        internal readonly HSSFWorkbook book = new HSSFWorkbook();
+        readonly HSSFWorkbook book = new HSSFWorkbook();
 
         public Sheets Sheets { get; }
 
         internal Workbook(Workbooks owner)
         {
             this.owner = owner;
-            Sheets = new Sheets(this);
+            Sheets = new Sheets(book);
             // A new workbook has one sheet.
             Sheets.Add(null, null, null, null);
         }
@@ -75,9 +75,9 @@ namespace Microsoft.Office.Interop.Excel
         readonly HSSFWorkbook book;
         readonly List<Worksheet> sheets = new List<Worksheet>();
 
-        internal Sheets(Workbook workbook)
+        internal Sheets(HSSFWorkbook book)
         {
-            book = workbook.book;
+            this.book = book;
         }
 
         /// <summary>Adds a sheet after the last one.</summary>

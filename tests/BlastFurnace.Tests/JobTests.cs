@@ -123,7 +123,7 @@ namespace BlastFurnace.Tests
             var message = OnMessage();
             Click(main, "miFineTuning");
             Assert.True(stayedOpen);
-            Assert.Contains("E_coal", message[1]);
+            Assert.Contains("Энергия активации горения угольной пыли", message[1]);
             Assert.Equal(120000, ModelTuning.obj.E_koks);
             string[] tuned = Summary(main);
             Assert.NotEqual(defaults, tuned);
