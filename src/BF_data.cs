@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Soap;
 
 namespace BlastFurnace
@@ -48,18 +49,30 @@ namespace BlastFurnace
         public double Vy_coal = 0;           // m/s
 
         public void Save(string file) {
-            Stream st = File.Create(file);
-            SoapFormatter sp = new SoapFormatter();
-            sp.Serialize(st, this);
-            st.Close();
+            using (Stream st = File.Create(file)) {
+                SoapFormatter sp = new SoapFormatter();
+                sp.Serialize(st, this);
+            }
         }
 
         public static BF_data LoadData(string file) {
             SoapFormatter formatter = new SoapFormatter();
-            Stream stream = File.OpenRead(file);
-            BF_data loaded = (BF_data)formatter.Deserialize(stream);
-            stream.Close();
-            return loaded;
+            formatter.Binder = new DataBinder();
+            using (Stream stream = File.OpenRead(file)) {
+                BF_data loaded = (BF_data)formatter.Deserialize(stream);
+                return loaded;
+            }
+        }
+
+        /// <summary>
+        /// A data file builds BF_data alone: any other type named in it is refused before it is made.
+        /// </summary>
+        class DataBinder : SerializationBinder {
+            public override Type BindToType(string assemblyName, string typeName) {
+                if (typeName != typeof(BF_data).FullName)
+                    throw new SerializationException("Файл не содержит исходных данных: " + typeName);
+                return typeof(BF_data);
+            }
         }
     }
 }

@@ -64,6 +64,7 @@ namespace BlastFurnace
             // The "G" plus digit form is what CountDigits parses back, so the two must stay in
             // step.
             _fmt = "G2";
+            if (_font != null) _font.Dispose();
             _font = new Font(
                       new FontFamily("Times New Roman"),
                       12, 
@@ -217,7 +218,7 @@ namespace BlastFurnace
             {
                 // The number after the leading letter is read back, for example "G2" gives 2 and a
                 // bare "G" gives 0. Draw passes this to Math.Round as the decimal count, which
-                // must stay between 0 and 15.
+                // the setter keeps between 0 and 15.
                 string ss = _fmt;
                 ss = ss.Trim();
                 ss = ss.Substring(1);
@@ -227,6 +228,7 @@ namespace BlastFurnace
             set
             {
                 if (value < 0) value = 0;
+                if (value > 15) value = 15;
                 _fmt = "G" + value.ToString();
             }
         }
@@ -282,7 +284,8 @@ namespace BlastFurnace
         public Font TextFont
         {
             get { return _font; }
-            set { _font = value; }
+            // The diagram keeps its own copy, since it disposes its font.
+            set { _font = (Font)value.Clone(); }
         }
 
         #endregion
@@ -433,7 +436,13 @@ namespace BlastFurnace
             g.TranslateTransform(0, -rY);
 
             // Nothing more is drawn when both grid and labels are off.
-            if (!_draw_text && !_draw_grid) return;
+            if (!_draw_text && !_draw_grid)
+            {
+                TextBrush.Dispose();
+                PenLine.Dispose();
+                GraphBrush.Dispose();
+                return;
+            }
 
             Pen GridPen    = new Pen(_grid_color);
             GridPen.DashStyle = _grid_style;
@@ -459,16 +468,15 @@ namespace BlastFurnace
                 Yint_pix = _y_interval  *rY / (MaxY - MinY);
             }
             // X labels sit one font height above the axis in screen terms, which means below it on
-            // the chart. With x_min_flag set they sit at the bottom edge instead. The left-hand
-            // loop below always uses the axis-relative position, whatever the flag.
+            // the chart. With x_min_flag set they sit at the bottom edge instead.
             if (!this.x_min_flag)
                 iPosY = rY - TextFont.Height - (-(MinY * rY) / (MaxY - MinY));
             else iPosY = rY - TextFont.Height;
 
             // Starts one interval away from the axis, so the axis itself gets no grid line or
-            // label. Xint_pix must be positive, or this loop and the next never end.
+            // label. A zero or negative step draws no grid or labels on that axis.
             x =  OxPositionPixels + Xint_pix; //Надпись на оси
-            while (x < rX)//вправо
+            while (Xint_pix > 0 && x < rX)//вправо
             {
                 //Если разрешено, рисуем сетку 
                 if (_draw_grid) g.DrawLine(GridPen, x, 0, x, rY);
@@ -479,20 +487,19 @@ namespace BlastFurnace
             }
 
             x = OxPositionPixels - Xint_pix;      
-            while (x >= 0)//влево
+            while (Xint_pix > 0 && x >= 0)//влево
             {
                 //Если разрешено, рисуем сетку 
                 if (_draw_grid) g.DrawLine(GridPen, x, 0, x, rY);
                 //Если разрешено, рисуем метки со значениями вдоль оси
                 if (_draw_text)
                     g.DrawString(Math.Round(((x / rX) * (MaxX - MinX) + MinX), (int)CountDigits).ToString(),
-                        TextFont, TextBrush, x, rY - TextFont.Height - (-(MinY * rY) / (MaxY - MinY)));
+                        TextFont, TextBrush, x, iPosY);
                 x -= Xint_pix;
             }
 
-            // Yint_pix must be positive for the same reason as Xint_pix.
             y = OyPositionPixels + Yint_pix;// вверх    
-            while (y < rY)
+            while (Yint_pix > 0 && y < rY)
             {
                 //Если разрешено, рисуем сетку 
                 if (_draw_grid) g.DrawLine(GridPen, 0, rY - y, rX, rY - y);
@@ -503,7 +510,7 @@ namespace BlastFurnace
             }
 
             y = OyPositionPixels - Yint_pix;     
-            while (y >= 0) //вниз
+            while (Yint_pix > 0 && y >= 0) //вниз
             {
                 //Если разрешено, рисуем сетку 
                 if (_draw_grid) g.DrawLine(GridPen, 0, rY - y, rX, rY - y);

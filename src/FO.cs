@@ -80,10 +80,8 @@ namespace BlastFurnace
 		/// <returns></returns>
 		public double GetX(int i)
 		{
-			// h carries a 1.3 factor from Calculate, so dividing it out gives the unstretched grid
-			// step; GetX(N-1) equals BF.L once Calculate has set h.
-			double h_local = h / 1.3;
-			return i * h_local;
+			// Calculate places node i at i*h, so the last node lies at 1.3*BF.L.
+			return i * h;
 		}
 		/// <summary сводка="Конструктор">
 		public FO(int _n)
@@ -372,17 +370,15 @@ namespace BlastFurnace
 					double F_y_rec = rec / F_x_rec;
 					double M_mas_rec = Gas.M_mas(y_CO[i], y_CO2[i], y_H2[i], y_H2O[i], y_O2[i]);
 					double cg_old = Gas.cg(t_gas[i], y_CO[i], y_CO2[i], y_H2[i], y_H2O[i], y_O2[i]) * M_mas_rec;
-					double cg_rec = Gas.cg(BF.T_rec, 0.4, 0.0, 0.01, 0.0, 0.0) * M_mas_rec;
-					// Withdrawal subtracts the same recycle composition, so the fractions stay
-					// consistent only while Fx[i] is larger than F_y_rec; if they are equal, the
-					// division is by zero.
-					y_CO[i] = (Fx[i] * y_CO[i] - F_y_rec * 0.4) / (Fx[i] - F_y_rec);
-					y_CO2[i] = (Fx[i] * y_CO2[i] - F_y_rec * 0.0) / (Fx[i] - F_y_rec);
-					y_O2[i] = (Fx[i] * y_O2[i] - F_y_rec * 0.0) / (Fx[i] - F_y_rec);
-					y_H2[i] = (Fx[i] * y_H2[i] - F_y_rec * 0.01) / (Fx[i] - F_y_rec);
-					y_H2O[i] = (Fx[i] * y_H2O[i] - F_y_rec * 0.0) / (Fx[i] - F_y_rec);
+					// Withdrawal takes the local gas, so its composition and temperature stay and
+					// only the flow falls; Fx[i] must stay larger than F_y_rec.
+					y_CO[i] = (Fx[i] * y_CO[i] - F_y_rec * y_CO[i]) / (Fx[i] - F_y_rec);
+					y_CO2[i] = (Fx[i] * y_CO2[i] - F_y_rec * y_CO2[i]) / (Fx[i] - F_y_rec);
+					y_O2[i] = (Fx[i] * y_O2[i] - F_y_rec * y_O2[i]) / (Fx[i] - F_y_rec);
+					y_H2[i] = (Fx[i] * y_H2[i] - F_y_rec * y_H2[i]) / (Fx[i] - F_y_rec);
+					y_H2O[i] = (Fx[i] * y_H2O[i] - F_y_rec * y_H2O[i]) / (Fx[i] - F_y_rec);
 					double cg_new = Gas.cg(t_gas[i], y_CO[i], y_CO2[i], y_H2[i], y_H2O[i], y_O2[i]) * M_mas_rec;
-					t_gas[i] = (cg_old * t_gas[i] * Fx[i] - cg_rec * BF.T_rec * F_y_rec) / (cg_new * (Fx[i] - F_y_rec));
+					t_gas[i] = (cg_old * t_gas[i] * Fx[i] - cg_old * t_gas[i] * F_y_rec) / (cg_new * (Fx[i] - F_y_rec));
 					Fx[i] = Fx[i] - F_y_rec;
 				}
 				// The rates depend on t_gas[i], which the loop does not change, so the iteration
@@ -506,12 +502,15 @@ namespace BlastFurnace
 					t_rel = (BF.Ro_coal * BF.D_coal * BF.D_coal) / (18 * Gas.mu(t_gas[i], y_CO[i], y_CO2[i], y_H2[i], y_H2O[i], y_O2[i]) * Ko);//t_rel = 2-3 c			
 					 // This is the positive root of the quadratic for the particle speed after one
 					 // step of drag relaxation with time t_rel.
-					 vx[i + 1] = -h / t_rel + Math.Sqrt(Math.Pow(h / t_rel, 2) + Math.Pow(vx[i], 2) - (h / t_rel) * vx[i] + (h / t_rel) * (W_coal + G_coal));
-					vy[i + 1] = vy[i] + Math.Exp(-h / (t_rel * vx[i + 1])) + (0.5 * (W_y_new + W_y) - t_rel * 9.81 * (1 - Ro_Gas / BF.Ro_coal)) * (1 - Math.Exp(-h / (t_rel * vx[i + 1])));
+					 vx[i + 1] = -h / (2 * t_rel) + Math.Sqrt(Math.Pow(h / (2 * t_rel), 2) + Math.Pow(vx[i], 2) - (h / t_rel) * vx[i] + (h / t_rel) * (W_coal + G_coal));
+					vy[i + 1] = vy[i] * Math.Exp(-h / (t_rel * vx[i + 1])) + (0.5 * (W_y_new + W_y) - t_rel * 9.81 * (1 - Ro_Gas / BF.Ro_coal)) * (1 - Math.Exp(-h / (t_rel * vx[i + 1])));
 					vxop = 0.5 * (vx[i] + vx[i + 1]);
 					vyop = 0.5 * (vy[i] + vy[i + 1]);
 
 					int itc = 0;
+					// Wt=0 w/s Moldoveanu and van Tonder 1992   J coal burning
+					double z_k = 134000 * Math.Exp(-74000 / (8.31 * t_coal[i]));
+					double v_k = 1.46E13 * Math.Exp(-251000 / (8.31 * t_coal[i]));
 					do
 					{
 						tc_ave0 = tc_ave;
@@ -540,14 +539,9 @@ namespace BlastFurnace
 							th[i + 1] = 1;
 						}
 
-						// Wt=0 w/s Moldoveanu and van Tonder 1992   J coal burning
-						double z_k = 134000 * Math.Exp(-74000 / (8.31 * t_coal[i]));
-						double v_k = 1.46E13 * Math.Exp(-251000 / (8.31 * t_coal[i]));
-						// int1 and int2 accumulate across every node and every inner iteration,
-						// since they are reset only at the start of Calculate.
+						// int1 and int2 hold the integrals up to node i; they grow once per node,
+						// after the inner loop.
 						double z = 0.33 * z_k * Math.Exp(-int1) + 0.67 * v_k * Math.Exp(-int2);
-						int1 = int1 + z_k * h / vxop;
-						int2 = int2 + v_k * h / vxop;
 						delta[i + 1] = delta[i] + z * h / vxop;
 						if (delta[i + 1] > 1)
 						{
@@ -575,6 +569,8 @@ namespace BlastFurnace
 					{
 						throw new Exception("Слишком много итераций при расчете угольной пыли");
 					}
+					int1 = int1 + z_k * h / vxop;
+					int2 = int2 + v_k * h / vxop;
 					double Mol_Coal = 0.006 * BF.F_coal_blast / (BF.Ro_coal * BF.D_coal);// Масса пыли, кг/м3
 					double alpha = Coal.Alpha(t_gas[i + 1], y_CO[i + 1], y_CO2[i + 1], y_H2[i + 1], y_H2O[i + 1], y_O2[i + 1], BF.D_coal, BF.Form_coal, v_rel);
 					double Q_coal_gas = alpha * Mol_Coal * h * (t_coal[i + 1] - t_gas[i + 1]);

@@ -95,9 +95,9 @@ namespace BlastFurnace
                 delta[i+1] = delta[i] + fi * dx / vp[i]; //степень выгорания летучих
                 double k = 1.0 + 0.15 * Math.Pow(Coal.Re_coal(tg[i], 0, 0, 0, h2o, o2,BF.D_coal,BF.Form_coal,Math.Abs(vp[i]-vg)), 0.687);
                 double tau = BF.Ro_coal * BF.D_coal * BF.D_coal / (18.0 * Gas.mu(tg[i], 0, 0,0, h2o, o2) * k);
-                // Positive root of a quadratic in the new velocity, so vp[i + 1] stays
-                // non-negative whenever the radicand is non-negative.
-                vp[i + 1] = (-dx / tau) + Math.Sqrt(Math.Pow(dx / tau, 2) + Math.Pow(vp[i], 2) - dx / tau * vp[i] + dx / tau * (2.0 * vg));
+                // Positive root of v1^2 + (dx/tau) v1 = v0^2 - (dx/tau) v0 + 2 (dx/tau) vg, so a
+                // particle at the gas velocity keeps it.
+                vp[i + 1] = (-dx / (2.0 * tau)) + Math.Sqrt(Math.Pow(dx / (2.0 * tau), 2) + Math.Pow(vp[i], 2) - dx / tau * vp[i] + dx / tau * (2.0 * vg));
                 double a1 = dx * tp_func(i,x, tp[i]);
                 double a2 = dx * tp_func(i, x + 0.5*dx, tp[i] + 0.5 * a1);
                 double a3 = dx * tp_func(i, x + 0.5 * dx, tp[i] + 0.5 * a2);

@@ -69,7 +69,7 @@ namespace BlastFurnace
             var kco2 = (1.47 + t * (8.0423 + t * (0.7842 - 1.7008 * t))) / 100;
             var kh2o2 = (1.72 + t * (4.9092 - t * (1.494836 - 0.589937 * t))) / 10;
             var kh2o = (1.542506 + t * (7.731735 + t * (6.759051 - 2.238947 * t))) / 100;
-            var kco = (2.47 + t * (8.384525 - t * (1.857623 + 0.42084 * t))) / 1000;
+            var kco = (2.47 + t * (8.384525 - t * (1.857623 + 0.42084 * t))) / 100;
 
             // Every term is a correction on the kan2 base, weighted by its fraction; with all
             // fractions zero the result is kan2.

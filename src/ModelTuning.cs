@@ -15,18 +15,18 @@ namespace BlastFurnace {
         public static ModelTuning obj = new ModelTuning();
 
         public void Save(string file) {
-            Stream st = File.Create( file );
-            SoapFormatter sp = new SoapFormatter();
-            sp.Serialize( st, this );
-            st.Close();
+            using ( Stream st = File.Create( file ) ) {
+                SoapFormatter sp = new SoapFormatter();
+                sp.Serialize( st, this );
+            }
         }
 
         public static ModelTuning LoadData(string file) {
             SoapFormatter formatter = new SoapFormatter();
-            Stream stream = File.OpenRead( file );
-            ModelTuning loaded = ( ModelTuning )formatter.Deserialize( stream );
-            stream.Close();
-            return loaded;
+            using ( Stream stream = File.OpenRead( file ) ) {
+                ModelTuning loaded = ( ModelTuning )formatter.Deserialize( stream );
+                return loaded;
+            }
         }
     }
 }

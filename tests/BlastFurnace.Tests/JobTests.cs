@@ -20,7 +20,7 @@ namespace BlastFurnace.Tests
             Assert.Equal("Моделирование горения ПУТ в доменной печи v1.0", main.Text);
             string[] summary = Summary(main);
             Assert.Equal(8, summary.Length);
-            Assert.Equal("2138", summary[0]);
+            Assert.Equal("2066", summary[0]);
         }
 
         [Fact]
@@ -97,7 +97,8 @@ namespace BlastFurnace.Tests
             for (int i = 0; i < rows.Length; i++)
             {
                 double[] gas = { fo.y_O2[i], fo.y_CO2[i], fo.y_CO[i], fo.y_H2[i], fo.y_H2O[i] };
-                Assert.Equal(Math.Round(fo.GetX(i), 2).ToString(), rows[i].Text);
+                // The rows stand where the model placed its nodes, i * h.
+                Assert.Equal(Math.Round(i * fo.h, 2).ToString(), rows[i].Text);
                 Assert.Equal(gas.Select(y => Math.Round(y * 100, 2).ToString()),
                     rows[i].SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(1).Select(s => s.Text));
             }
@@ -190,7 +191,7 @@ namespace BlastFurnace.Tests
             Form_Main main = Start();
             Assert.Equal(16, BF.N_furm);
             string[] sixteen = Summary(main);
-            Assert.NotEqual("2138", sixteen[0]);
+            Assert.NotEqual("2066", sixteen[0]);
 
             BF.N_furm = 12;
             Click(main, "miSave");
@@ -203,7 +204,7 @@ namespace BlastFurnace.Tests
 
             Click(main, "miNewFile");
             Assert.Equal(20, BF.N_furm);
-            Assert.Equal("2138", Summary(main)[0]);
+            Assert.Equal("2066", Summary(main)[0]);
         }
 
         [Fact]
